@@ -1,0 +1,2 @@
+// Stand-in for NGUI's UISprite widget.
+public class UISprite : UnityEngine.MonoBehaviour {}
